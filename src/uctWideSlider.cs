@@ -48,17 +48,16 @@ namespace ZenvaVex.CustomControl
             // to 0 instead.
             if (m_intMinimum > checked(m_intInnerValue + m_intMinimum - m_intLargeChange))
             {
-                // In this branch the offset becomes the bottom of the range, but the splitter is
-                // not moved to match, so no SplitterMoved follows and no ValueChanged is raised.
                 m_intInnerValue = 0;
             }
             else
             {
                 m_intInnerValue = checked(m_intInnerValue - m_intLargeChange);
-                // Offset 30 on a 0..100 range in a 220-pixel control with a 20-pixel slider puts
-                // the splitter at (220 - 20) * 30 / 100 = 60.
-                SplitContainer1.SplitterDistance = checked((int)Math.Round(unchecked((SplitContainer1.Width - SplitContainer1.SplitterWidth) * m_intInnerValue / (double)mfnc_intInterval())));
             }
+
+            // Offset 30 on a 0..100 range in a 220-pixel control with a 20-pixel slider puts
+            // the splitter at (220 - 20) * 30 / 100 = 60.
+            SplitContainer1.SplitterDistance = checked((int)Math.Round(unchecked((SplitContainer1.Width - SplitContainer1.SplitterWidth) * m_intInnerValue / (double)mfnc_intInterval())));
         }
 
         private void SplitContainer2_Click(object sender, EventArgs e)
@@ -67,15 +66,14 @@ namespace ZenvaVex.CustomControl
             // offset is then set to the full range width.
             if (m_intMaximum < checked(m_intInnerValue + m_intMinimum + m_intLargeChange))
             {
-                // As when stepping down, the splitter stays where it is here, so the bar and the
-                // label can differ from Value until the next move.
                 m_intInnerValue = checked(m_intMaximum - m_intMinimum);
             }
             else
             {
                 m_intInnerValue = checked(m_intInnerValue + m_intLargeChange);
-                SplitContainer1.SplitterDistance = checked((int)Math.Round(unchecked((SplitContainer1.Width - SplitContainer1.SplitterWidth) * m_intInnerValue / (double)mfnc_intInterval())));
             }
+
+            SplitContainer1.SplitterDistance = checked((int)Math.Round(unchecked((SplitContainer1.Width - SplitContainer1.SplitterWidth) * m_intInnerValue / (double)mfnc_intInterval())));
         }
 
         private void Me_SplitterMoved(object sender, SplitterEventArgs e)

@@ -46,7 +46,8 @@ namespace ZenvaVex.CustomControl.Tests
         private void AssertShows(int intValue)
         {
             Assert.Equal(intValue, m_uctSlider.Value);
-            Assert.Equal(intValue - m_uctSlider.Minimum, Bar.Panel1.Width / 2);
+            // Mono keeps at least one pixel of Panel2, so a full bar is 199 pixels, not 200.
+            Assert.InRange(Bar.Panel1.Width, (intValue - m_uctSlider.Minimum) * 2 - 1, (intValue - m_uctSlider.Minimum) * 2);
             Assert.Equal(intValue.ToString(), NumberLabel.Text);
             Assert.Equal("ValueChanged " + intValue, m_lstEvents.Last());
         }
@@ -66,6 +67,8 @@ namespace ZenvaVex.CustomControl.Tests
         [Theory]
         [InlineData(30, true, 40)]
         [InlineData(30, false, 20)]
+        [InlineData(95, true, 100)]
+        [InlineData(5, false, 0)]
         public void ClickStepsByLargeChange(int intStart, bool blnOnBlank, int intExpected)
         {
             m_uctSlider.Value = intStart;
