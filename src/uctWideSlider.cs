@@ -91,7 +91,7 @@ namespace ZenvaVex.CustomControl
         {
             // Raised for every drag step, so this handler only updates the offset and tells
             // listeners; the label waits for SplitterMoved.
-            m_intInnerValue = checked((int)Math.Round(unchecked(SplitContainer1.Panel1.Width / (double)(SplitContainer1.Width - SplitContainer1.SplitterWidth) * mfnc_intInterval())));
+            m_intInnerValue = checked((int)Math.Round(unchecked(e.SplitX / (double)(SplitContainer1.Width - SplitContainer1.SplitterWidth) * mfnc_intInterval())));
             ValueChangingEventHandler ValueChangingEvent = this.ValueChanging;
             ValueChangingEvent?.Invoke(checked(m_intInnerValue + m_intMinimum));
         }

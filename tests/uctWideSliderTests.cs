@@ -88,7 +88,7 @@ namespace ZenvaVex.CustomControl.Tests
             m_lstEvents.Clear();
 
             Bar.OnSplitterMoving(new SplitterCancelEventArgs(128, 20, 118, 0));
-            Assert.StartsWith("ValueChanging ", Assert.Single(m_lstEvents));
+            Assert.Equal("ValueChanging 59", Assert.Single(m_lstEvents));
 
             Bar.SplitterDistance = 118;
             AssertShows(59);
