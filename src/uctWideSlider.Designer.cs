@@ -104,24 +104,24 @@ namespace ZenvaVex.CustomControl
             set
             {
                 SplitterCancelEventHandler SplitContainer1_SplitterMoving = this.SplitContainer1_SplitterMoving;
-                SplitterEventHandler Me_SplitterMoved = this.Me_SplitterMoved;
-                EventHandler SplitContainer2_Click = this.SplitContainer2_Click;
-                EventHandler SplitContainer1_Click = this.SplitContainer1_Click;
+                SplitterEventHandler SplitContainer1_SplitterMoved = this.SplitContainer1_SplitterMoved;
+                EventHandler SplitContainer1_Panel2_Click = this.SplitContainer1_Panel2_Click;
+                EventHandler SplitContainer1_Panel1_Click = this.SplitContainer1_Panel1_Click;
                 if (_SplitContainer1 != null)
                 {
                     _SplitContainer1.SplitterMoving -= SplitContainer1_SplitterMoving;
-                    _SplitContainer1.SplitterMoved -= Me_SplitterMoved;
-                    _SplitContainer1.Panel2.Click -= SplitContainer2_Click;
-                    _SplitContainer1.Panel1.Click -= SplitContainer1_Click;
+                    _SplitContainer1.SplitterMoved -= SplitContainer1_SplitterMoved;
+                    _SplitContainer1.Panel2.Click -= SplitContainer1_Panel2_Click;
+                    _SplitContainer1.Panel1.Click -= SplitContainer1_Panel1_Click;
                 }
 
                 _SplitContainer1 = value;
                 if (_SplitContainer1 != null)
                 {
                     _SplitContainer1.SplitterMoving += SplitContainer1_SplitterMoving;
-                    _SplitContainer1.SplitterMoved += Me_SplitterMoved;
-                    _SplitContainer1.Panel2.Click += SplitContainer2_Click;
-                    _SplitContainer1.Panel1.Click += SplitContainer1_Click;
+                    _SplitContainer1.SplitterMoved += SplitContainer1_SplitterMoved;
+                    _SplitContainer1.Panel2.Click += SplitContainer1_Panel2_Click;
+                    _SplitContainer1.Panel1.Click += SplitContainer1_Panel1_Click;
                 }
             }
         }

@@ -41,7 +41,7 @@ namespace ZenvaVex.CustomControl
             SplitContainer1.Panel2MinSize = 0;
         }
 
-        private void SplitContainer1_Click(object sender, EventArgs e)
+        private void SplitContainer1_Panel1_Click(object sender, EventArgs e)
         {
             // Stepping down is refused once the stored offset would drop below zero: with Minimum
             // cancelling on both sides, 15 - 10 = 5 steps down, but 5 - 10 = -5 resets the offset
@@ -60,7 +60,7 @@ namespace ZenvaVex.CustomControl
             SplitContainer1.SplitterDistance = checked((int)Math.Round(unchecked((SplitContainer1.Width - SplitContainer1.SplitterWidth) * m_intInnerValue / (double)mfnc_intInterval())));
         }
 
-        private void SplitContainer2_Click(object sender, EventArgs e)
+        private void SplitContainer1_Panel2_Click(object sender, EventArgs e)
         {
             // Stepping up is capped when Minimum + offset + LargeChange would pass Maximum; the
             // offset is then set to the full range width.
@@ -76,7 +76,7 @@ namespace ZenvaVex.CustomControl
             SplitContainer1.SplitterDistance = checked((int)Math.Round(unchecked((SplitContainer1.Width - SplitContainer1.SplitterWidth) * m_intInnerValue / (double)mfnc_intInterval())));
         }
 
-        private void Me_SplitterMoved(object sender, SplitterEventArgs e)
+        private void SplitContainer1_SplitterMoved(object sender, SplitterEventArgs e)
         {
             // The offset is read back from pixels, the inverse of the setters: a 60-pixel Panel1
             // over 200 usable pixels of a 0..100 range gives 30.
