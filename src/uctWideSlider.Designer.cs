@@ -103,10 +103,6 @@ namespace ZenvaVex.CustomControl
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                SplitterCancelEventHandler SplitContainer1_SplitterMoving = this.SplitContainer1_SplitterMoving;
-                SplitterEventHandler SplitContainer1_SplitterMoved = this.SplitContainer1_SplitterMoved;
-                EventHandler SplitContainer1_Panel2_Click = this.SplitContainer1_Panel2_Click;
-                EventHandler SplitContainer1_Panel1_Click = this.SplitContainer1_Panel1_Click;
                 if (_SplitContainer1 != null)
                 {
                     _SplitContainer1.SplitterMoving -= SplitContainer1_SplitterMoving;

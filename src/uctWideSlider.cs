@@ -82,9 +82,8 @@ namespace ZenvaVex.CustomControl
             // over 200 usable pixels of a 0..100 range gives 30.
             m_intInnerValue = checked((int)Math.Round(unchecked(SplitContainer1.Panel1.Width / (double)(SplitContainer1.Width - SplitContainer1.SplitterWidth) * mfnc_intInterval())));
             msub_setShowValue();
-            ValueChangedEventHandler ValueChangedEvent = this.ValueChanged;
             // Listeners get Minimum plus offset, the same figure the Value property returns.
-            ValueChangedEvent?.Invoke(checked(m_intInnerValue + m_intMinimum));
+            ValueChanged?.Invoke(checked(m_intInnerValue + m_intMinimum));
         }
 
         private void SplitContainer1_SplitterMoving(object sender, SplitterCancelEventArgs e)
@@ -92,8 +91,7 @@ namespace ZenvaVex.CustomControl
             // Raised for every drag step, so this handler only updates the offset and tells
             // listeners; the label waits for SplitterMoved.
             m_intInnerValue = checked((int)Math.Round(unchecked(e.SplitX / (double)(SplitContainer1.Width - SplitContainer1.SplitterWidth) * mfnc_intInterval())));
-            ValueChangingEventHandler ValueChangingEvent = this.ValueChanging;
-            ValueChangingEvent?.Invoke(checked(m_intInnerValue + m_intMinimum));
+            ValueChanging?.Invoke(checked(m_intInnerValue + m_intMinimum));
         }
 
         private void cctBroadSlider_Resize(object sender, EventArgs e)
@@ -107,8 +105,7 @@ namespace ZenvaVex.CustomControl
         /// <returns></returns>
         private int mfnc_intSplitterDistance()
         {
-            int intSplitterDistance = 0;
-            return intSplitterDistance;
+            return 0;
         }
 
         /// <summary>
@@ -132,12 +129,10 @@ namespace ZenvaVex.CustomControl
         /// <returns></returns>
         private int mfnc_intInterval()
         {
-            int intInterval = 0;
             // The range width is the divisor when mapping pixels to values and back; when Maximum
             // equals Minimum the division is by zero and the double becomes infinity or NaN before
             // the checked cast.
-            intInterval = checked(m_intMaximum - m_intMinimum);
-            return intInterval;
+            return checked(m_intMaximum - m_intMinimum);
         }
 
         /// <summary>
