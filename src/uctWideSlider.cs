@@ -142,7 +142,7 @@ namespace ZenvaVex.CustomControl
         {
             get
             {
-                return checked(m_intMaximum);
+                return m_intMaximum;
             }
 
             set
@@ -160,7 +160,7 @@ namespace ZenvaVex.CustomControl
         {
             get
             {
-                return checked(m_intMinimum);
+                return m_intMinimum;
             }
 
             set
@@ -259,7 +259,7 @@ namespace ZenvaVex.CustomControl
         {
             get
             {
-                return checked(SplitContainer1.SplitterWidth);
+                return SplitContainer1.SplitterWidth;
             }
 
             set
